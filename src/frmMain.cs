@@ -368,63 +368,63 @@ namespace PelsaRia
                 Variables.gvaProgramInfo.iMemberCount = 80;
                 btn.System = (byte)0;
                 btn.Type = (byte)10;
-                btn.a = 0;
+                btn.ChannelNumber = 0;
                 Variables.gvaProgramInfo.SessionModeTrigger = btn.FullNumber;
                 btn.System = (byte)0;
                 btn.Type = (byte)10;
-                btn.a = 1;
+                btn.ChannelNumber = 1;
                 Variables.gvaProgramInfo.AutomationModeTrigger = btn.FullNumber;
                 btn.System = 2;
                 btn.Type = 3;
-                btn.a = 17;
+                btn.ChannelNumber = 17;
                 Variables.gvaProgramInfo.SpeakerMic = btn.FullNumber;
                 btn.System = 2;
                 btn.Type = 3;
-                btn.a = 18;
+                btn.ChannelNumber = 18;
                 Variables.gvaProgramInfo.ReadingClerkMic = btn.FullNumber;
                 btn.System = 2;
                 btn.Type = 0;
-                btn.a = 11;
+                btn.ChannelNumber = 11;
                 Variables.gvaProgramInfo.ChimeChannel = btn.FullNumber;
                 btn.System = 2;
                 btn.Type = 5;
-                btn.a = 1;
+                btn.ChannelNumber = 1;
                 Variables.gvaProgramInfo.ProgramBus = btn.FullNumber;
                 btn.System = 2;
                 btn.Type = 7;
-                btn.a = 1;
+                btn.ChannelNumber = 1;
                 Variables.gvaProgramInfo.MasterOut = btn.FullNumber;
                 btn.System = 2;
                 btn.Type = 7;
-                btn.a = 3;
+                btn.ChannelNumber = 3;
                 Variables.gvaProgramInfo.PatioSpeaker = btn.FullNumber;
                 btn.System = 2;
                 btn.Type = 10;
-                btn.a = 1;
+                btn.ChannelNumber = 1;
                 Variables.gvaProgramInfo.MuteAllTrigger = btn.FullNumber;
                 btn.System = 2;
                 btn.Type = 2;
-                btn.a = 32;
+                btn.ChannelNumber = 32;
                 Variables.gvaProgramInfo.AuxLine1 = btn.FullNumber;
                 btn.System = 2;
                 btn.Type = 2;
-                btn.a = 33;
+                btn.ChannelNumber = 33;
                 Variables.gvaProgramInfo.AuxLine2 = btn.FullNumber;
                 btn.System = 2;
                 btn.Type = 2;
-                btn.a = 34;
+                btn.ChannelNumber = 34;
                 Variables.gvaProgramInfo.AuxMic1 = btn.FullNumber;
                 btn.System = 2;
                 btn.Type = 2;
-                btn.a = 35;
+                btn.ChannelNumber = 35;
                 Variables.gvaProgramInfo.AuxMic2 = btn.FullNumber;
                 btn.System = 2;
                 btn.Type = 2;
-                btn.a = 36;
+                btn.ChannelNumber = 36;
                 Variables.gvaProgramInfo.AuxMic3 = btn.FullNumber;
                 btn.System = 2;
                 btn.Type = 2;
-                btn.a = 37;
+                btn.ChannelNumber = 37;
                 Variables.gvaProgramInfo.AuxMic4 = btn.FullNumber;
                 Variables.gvaProgramInfo.DefaultSpeakerMicGain = 1024;
                 Variables.gvaProgramInfo.DefaultReadingClerkGain = 1024;
@@ -437,7 +437,7 @@ namespace PelsaRia
                 {
                     btn.System = (byte)i;
                     btn.Type = 5;
-                    btn.a = 3;
+                    btn.ChannelNumber = 3;
                     Variables.gvaSwitcherInfo[i].LocalProgramBus = btn.FullNumber;
                 }
 
@@ -448,22 +448,22 @@ namespace PelsaRia
                 {
                     btn.System = 0;
                     btn.Type = 3;
-                    btn.a = (ushort)num2;
+                    btn.ChannelNumber = (ushort)num2;
                     Variables.gvaMembers[j].SystemChannel = btn.FullNumber;
                     btn.System = 0;
                     btn.Type = 2;
-                    btn.a = (ushort)num2;
+                    btn.ChannelNumber = (ushort)num2;
                     Variables.gvaMembers[j].NetworkMic = btn.FullNumber;
                     num2 = unchecked((short)(num2 + 1));
                     input = unchecked((short)(input + 1));
                     btn.System = 0;
                     btn.Type = 10;
-                    btn.a = (ushort)input;
+                    btn.ChannelNumber = (ushort)input;
                     Variables.gvaMembers[j].QueueTrigger = btn.FullNumber;
                     input = unchecked((short)(input + 1));
                     btn.System = 0;
                     btn.Type = 10;
-                    btn.a = (ushort)input;
+                    btn.ChannelNumber = (ushort)input;
                     Variables.gvaMembers[j].OnTrigger = btn.FullNumber;
                     input = unchecked((short)(input + 1));
                     j = unchecked(j + 1);
@@ -476,22 +476,22 @@ namespace PelsaRia
                 {
                     btn.System = 1;
                     btn.Type = 3;
-                    btn.a = (ushort)num2;
+                    btn.ChannelNumber = (ushort)num2;
                     Variables.gvaMembers[j].SystemChannel = btn.FullNumber;
                     btn.System = 1;
                     btn.Type = 2;
-                    btn.a = (ushort)num2;
+                    btn.ChannelNumber = (ushort)num2;
                     Variables.gvaMembers[j].NetworkMic = btn.FullNumber;
                     num2 = unchecked((short)(num2 + 1));
                     input = unchecked((short)(input + 1));
                     btn.System = 1;
                     btn.Type = 10;
-                    btn.a = (ushort)input;
+                    btn.ChannelNumber = (ushort)input;
                     Variables.gvaMembers[j].QueueTrigger = btn.FullNumber;
                     input = unchecked((short)(input + 1));
                     btn.System = 1;
                     btn.Type = 10;
-                    btn.a = (ushort)input;
+                    btn.ChannelNumber = (ushort)input;
                     Variables.gvaMembers[j].OnTrigger = btn.FullNumber;
                     input = unchecked((short)(input + 1));
                     j = unchecked(j + 1);
@@ -504,22 +504,22 @@ namespace PelsaRia
                 {
                     btn.System = 2;
                     btn.Type = 3;
-                    btn.a = (ushort)num2;
+                    btn.ChannelNumber = (ushort)num2;
                     Variables.gvaMembers[j].SystemChannel = btn.FullNumber;
                     btn.System = 2;
                     btn.Type = 2;
-                    btn.a = (ushort)num2;
+                    btn.ChannelNumber = (ushort)num2;
                     Variables.gvaMembers[j].NetworkMic = btn.FullNumber;
                     num2 = unchecked((short)(num2 + 1));
                     input = unchecked((short)(input + 1));
                     btn.System = 2;
                     btn.Type = 10;
-                    btn.a = (ushort)input;
+                    btn.ChannelNumber = (ushort)input;
                     Variables.gvaMembers[j].QueueTrigger = btn.FullNumber;
                     input = unchecked((short)(input + 1));
                     btn.System = 2;
                     btn.Type = 10;
-                    btn.a = (ushort)input;
+                    btn.ChannelNumber = (ushort)input;
                     Variables.gvaMembers[j].OnTrigger = btn.FullNumber;
                     input = unchecked((short)(input + 1));
                     j = unchecked(j + 1);
@@ -602,6 +602,7 @@ namespace PelsaRia
             pnlMain.Visible = false;
             pnlSettings.Visible = false;
             pnlKeyboard.Visible = true;
+            pnlDataEntry.Visible = true;
             pnlSession.Controls.Add(btnMenu);
             txtDesk.Text = "";
             Variables.gvaProgramInfo.iMode = 3;
@@ -618,10 +619,44 @@ namespace PelsaRia
 
         public void rbYes_CheckedChanged(object sender, EventArgs e)
         {
+            SetProgramOption((RadioButton)sender, true);
         }
 
         public void rbNo_CheckedChanged(object sender, EventArgs e)
         {
+            SetProgramOption((RadioButton)sender, false);
+        }
+
+        private void SetProgramOption(RadioButton rbOption, bool tValue)
+        {
+            // Sets the flag that UpdateProgramOptions shows at the option whose Yes or No radio became checked.
+            if (!rbOption.Checked)
+                return;
+            for (short i = 0; i <= 16; i++)
+            {
+                if (rbOption != (tValue ? Variables.gvaOptions[i].aRadioButton.rbYesOpt : Variables.gvaOptions[i].aRadioButton.rbNoOpt))
+                    continue;
+                switch (i)
+                {
+                    case 0: Variables.gvaProgramInfo.ResetMasterGainAtAutoStart = tValue; break;
+                    case 1: Variables.gvaProgramInfo.ResetDiasGainAtAutoStart = tValue; break;
+                    case 2: Variables.gvaProgramInfo.ResetReadingClekrGainAtAutoStart = tValue; break;
+                    case 3: Variables.gvaProgramInfo.ResetChimeGainAtAutoStart = tValue; break;
+                    case 4: Variables.gvaProgramInfo.ResetMemberMicGainAtAutoStart = tValue; break;
+                    case 5: Variables.gvaProgramInfo.ResetAuxMicGainAtAutoStart = tValue; break;
+                    case 6: Variables.gvaProgramInfo.PatioSpeakerOnAtAutoStart = tValue; break;
+                    case 7: Variables.gvaProgramInfo.UnmuteAuxMicsAtAutoStart = tValue; break;
+                    case 8: Variables.gvaProgramInfo.ShowMuteAllStatus = tValue; break;
+                    case 9: Variables.gvaProgramInfo.MuteAllMutesReadingClerk = tValue; break;
+                    case 10: Variables.gvaProgramInfo.MuteAllMutesAuxMics = tValue; break;
+                    case 11: Variables.gvaProgramInfo.MuteAuxMicsAtSessionStart = tValue; break;
+                    case 12: Variables.gvaProgramInfo.PatioSpeakerOnAtSessionStart = tValue; break;
+                    case 13: Variables.gvaProgramInfo.LogMicOnOffInSession = tValue; break;
+                    case 14: Variables.gvaProgramInfo.LogMemberFaderChangeInSession = tValue; break;
+                    case 15: Variables.gvaProgramInfo.LogMasterFaderChangeInSession = tValue; break;
+                    case 16: Variables.gvaProgramInfo.DisplaySeatNumbersOnButtons = tValue; break;
+                }
+            }
         }
 
         private void Button1_Click(object sender, EventArgs e)
@@ -630,6 +665,22 @@ namespace PelsaRia
 
         public void cbDefault_SelectedIndexChanged(object sender, EventArgs e)
         {
+            // Item j reads (20 - j) dB: 1024 is 0 dB, ten steps a dB. It goes to the default gain the label names.
+            for (short i = 0; i <= 5; i++)
+            {
+                if (Variables.gvaGainPullDowns[i].cbComboBox != sender)
+                    continue;
+                short iGain = (short)(1024 + (20 - Variables.gvaGainPullDowns[i].cbComboBox.SelectedIndex) * 10);
+                switch (Variables.gvaGainPullDowns[i].lblLabel.Text)
+                {
+                    case "Dais (Speaker)": Variables.gvaProgramInfo.DefaultSpeakerMicGain = iGain; break;
+                    case "Reading Clerk": Variables.gvaProgramInfo.DefaultReadingClerkGain = iGain; break;
+                    case "Voting Chime": Variables.gvaProgramInfo.DefaultChimeGain = iGain; break;
+                    case "Member Mics": Variables.gvaProgramInfo.DefaultMemberMicGain = iGain; break;
+                    case "Aux Mics": Variables.gvaProgramInfo.DefaultAuxMicGain = iGain; break;
+                    case "Master Output": Variables.gvaProgramInfo.DefaultMasterOutputGain = iGain; break;
+                }
+            }
         }
 
         public void btnKeyBoardBtn_Click(object sender, EventArgs e)

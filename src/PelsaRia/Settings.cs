@@ -25,9 +25,9 @@ namespace PelsaRia
                 aOptionLabels[3] = "Reset Chime Gain at Automation Start";
                 aOptionLabels[4] = "Reset Member Mic Gain at Automation Start";
                 aOptionLabels[5] = "Reset Aux Mic Gains at Automation Start";
-                aOptionLabels[6] = "Show Mute All Status at Automation Start";
-                aOptionLabels[7] = "Patio Speaker on at start up at Automation Start";
-                aOptionLabels[8] = "Unmute Aux mics at start up at Automation Start";
+                aOptionLabels[6] = "Patio Speaker on at start up at Automation Start";
+                aOptionLabels[7] = "Unmute Aux mics at start up at Automation Start";
+                aOptionLabels[8] = "Show Mute All Status at Automation Start";
                 aOptionLabels[9] = "Mute All mutes Reading Clerk Mic at Session Start";
                 aOptionLabels[10] = "Mute All mutes Aux Mics at Session Start";
                 aOptionLabels[11] = "Mute Aux mics at start up at Session Start";

@@ -18,6 +18,31 @@ namespace PelsaRia.My
         {
         }
     }
+
+    [GeneratedCode("MyTemplate", "11.0.0.0")]
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    internal class MyApplication : WindowsFormsApplicationBase
+    {
+        [STAThread]
+        [DebuggerHidden]
+        [EditorBrowsable(EditorBrowsableState.Advanced)]
+        internal static void Main(string[] Args)
+        {
+            MyProject.Application.Run(Args);
+        }
+
+        [DebuggerStepThrough]
+        public MyApplication()
+        {
+            SaveMySettingsOnExit = true;
+        }
+
+        [DebuggerStepThrough]
+        protected override void OnCreateMainForm()
+        {
+            MainForm = MyProject.Forms.frmMain;
+        }
+    }
 }
 
 namespace PelsaRia.My

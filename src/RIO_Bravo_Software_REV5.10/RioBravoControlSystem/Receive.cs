@@ -7,6 +7,64 @@ using Microsoft.VisualBasic;
 namespace PelsaRia {
 
 	static class Receive {
+		public static void DecodeClientMessage(int iIndex) {
+			SocketForm.uSwitcherSockets aSocket = SocketForm.gvaSwitchers[iIndex];
+			int lSize = aSocket.bReceiveBuffer.Length;
+			int lPos, lCount;
+			byte byType;
+
+			while (aSocket.lRxBufOut != aSocket.lRxBufIn) {
+				byType = aSocket.bReceiveBuffer[aSocket.lRxBufOut];
+				if (byType < 128 | byType == 255) {
+					// byte outside a frame
+					aSocket.lRxBufOut = (aSocket.lRxBufOut + 1) % lSize;
+					continue;
+				}
+
+				// a frame runs from its type byte through 7-bit bytes to 255
+				lPos = aSocket.lRxBufOut;
+				lCount = 1;
+				do {
+					lPos = (lPos + 1) % lSize;
+					if (lPos == aSocket.lRxBufIn) return; // not fully arrived: next tick
+					lCount ++;
+				} while (aSocket.bReceiveBuffer[lPos] < 128);
+
+				if (aSocket.bReceiveBuffer[lPos] != 255) {
+					// another frame starts before this one ended: pass over the broken one
+					aSocket.lRxBufOut = lPos;
+					continue;
+				}
+
+				for (lPos = 0; lPos <= lCount - 1; lPos ++) aSocket.bDecodeBuffer[lPos] = aSocket.bReceiveBuffer[(aSocket.lRxBufOut + lPos) % lSize];
+				aSocket.lDecodeCount = lCount;
+				aSocket.lRxBufOut = (aSocket.lRxBufOut + lCount) % lSize;
+
+				switch (byType) {
+					case 129: ProcessLoginType((short)iIndex); break; // Login Type
+					case 130: ProcessAlphas((short)iIndex); break; // Alphas
+					case 131: ProcessLinks((short)iIndex); break; // Source / Destination Links
+					case 132: ProcessChannelInfo((short)iIndex); break; // Channel Configuration
+					case 133: ProcessSystemDescription((short)iIndex); break; // System Description
+					case 134: ProcessPanelConfig((short)iIndex); break; // Panel Configuration
+					case 135: ProcessPanelStatus((short)iIndex); break; // Panel Status and Version
+					case 136: ProcessSlotConfig((short)iIndex); break; // Slot Configuration
+					case 137: ProcessConsoleConfig((short)iIndex); break; // Console Configuration
+					case 138: ProcessCrosspointMap((short)iIndex); break; // Crosspoint Map
+					case 139: ProcessGPIO((short)iIndex); break; // GPIO Tallies, States and Configuration
+					case 140: ProcessButtons((short)iIndex); break; // Button Programming
+					case 141: ProcessDisplayList((short)iIndex); break; // Source / Destination Display List
+					case 142: ProcessLocationMutes((short)iIndex); break; // Location Mutes
+					case 143: ProcessDeviceID((short)iIndex); break; // Device ID
+					case 144: ProcessNetworkConfig((short)iIndex); break; // Network Configuration / Connection Info
+					case 145: ProcessInhibits((short)iIndex); break; // Inhibit Map
+					case 146: ProcessMixMinusInfo((short)iIndex); break; // Mix Minus Info
+					case 147: ProcessGains((short)iIndex); break; // Gain Tally, Trim Gains and Mixer Output Levels
+					case 148: ProcessTBD((short)iIndex); break; // TBD
+				}
+			}
+		}
+
 		public static void ProcessLoginType(short iIndex) {
 			string sError;
 			int lLen;

@@ -83,6 +83,17 @@ namespace PelsaRia
                 FileAccess.DisplayActivity(ref sActivity, ref Variables.gvaSwitcherInfo[this.iIndex].sIPAddress, ref tShow);
             }
 
+            private void SwitcherSocket_OnRead(object sender, EventArgs e)
+            {
+                byte[] bData = new byte[8193];
+                int lCount = SwitcherSocket.Read(bData, bData.Length);
+                for (int i = 0; i <= lCount - 1; i++)
+                {
+                    this.bReceiveBuffer[this.lRxBufIn] = bData[i];
+                    this.lRxBufIn = (this.lRxBufIn + 1) % this.bReceiveBuffer.Length;
+                }
+            }
+
             private void SwitcherSocket_OnDisconnect(object sender, EventArgs e)
             {
                 SwitcherSocket.Disconnect();

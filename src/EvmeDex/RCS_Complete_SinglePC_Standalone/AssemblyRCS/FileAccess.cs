@@ -687,6 +687,37 @@ internal sealed class FileAccess
             }
     }
 
+    public static void DisplayActivity(ref string sActivity, ref string sAddress, ref bool tShow)
+    {
+            Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
+
+            string sTempString, sTempPath;
+
+            try
+            {
+                sTempPath = Variables.gvaProgramInfo.sLocalPath + "Eventlog.txt";
+
+                if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Microsoft.VisualBasic.FileSystem.Dir(sTempPath, FileAttribute.Normal), "", false) == 0)
+                    CreateLogFile(); // create a new log
+
+                // Format Entry: DATE TIME, Client ADDRESS, MESSAGE DESCRIPTION
+                sTempString = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(Microsoft.VisualBasic.DateAndTime.Now);
+                sTempString += Microsoft.VisualBasic.Strings.Space(25 - Microsoft.VisualBasic.Strings.Len(sTempString));
+                sTempString += sAddress + Microsoft.VisualBasic.Strings.Space(20 - Microsoft.VisualBasic.Strings.Len(sAddress));
+                sTempString += sActivity;
+                WriteString(sTempString, sTempPath);
+            }
+
+            catch (Exception ex)
+            {
+                Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
+                string sLocation = "Error logging activity";
+                string argsMessage = "Log File Error";
+                FileAccess.ErrorMessage(ref sLocation, ref argsMessage);
+                Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
+            }
+    }
+
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining | System.Runtime.CompilerServices.MethodImplOptions.NoOptimization)]
     public static bool WriteString(string sTempString, string sFile)
     {
