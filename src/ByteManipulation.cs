@@ -241,7 +241,7 @@ internal static class ByteManipulation
         try
         {
             result = false;
-            if (Strings.Len(sVersion) > Strings.Len(sCheck))
+            if (Strings.Len(sVersion) > Strings.Len(sCheck) & Strings.InStr(1, sVersion, sCheck) == 1)
                 return true;
 
             if (Operators.CompareString(sCheck, "", false) == 0 | Operators.CompareString(sVersion, "", false) == 0)
@@ -254,6 +254,8 @@ internal static class ByteManipulation
             sVersion = Strings.Mid(sVersion, checked(num2 + 1));
             if (num4 > num3)
                 return true;
+            if (num4 < num3)
+                return result;
 
             num = Strings.InStr(1, sCheck, ".");
             num3 = checked((int)Math.Round(Conversion.Val(Strings.Mid(sCheck, 1, num - 1))));
@@ -263,6 +265,8 @@ internal static class ByteManipulation
             sVersion = Strings.Mid(sVersion, checked(num2 + 1));
             if (num4 > num3)
                 return true;
+            if (num4 < num3)
+                return result;
 
             num = Strings.InStr(1, sCheck, ".");
             num2 = Strings.InStr(1, sVersion, ".");
@@ -275,6 +279,8 @@ internal static class ByteManipulation
                 sVersion = Strings.Mid(sVersion, checked(num2 + 1));
                 if (num4 > num3)
                     return true;
+                if (num4 < num3)
+                    return result;
             }
 
             num3 = checked((int)Math.Round(Conversion.Val(sCheck)));

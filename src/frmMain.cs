@@ -277,7 +277,7 @@ namespace PelsaRia
                 Variables.gviPollCount = (short)(Variables.gviPollCount + 1);
                 unchecked
                 {
-                    short num = (short)(Variables.gviSwitcherCount - 1);
+                    short num = (short)(SocketForm.gvaSwitchers.Count - 1);
                     for (short i = 0; i <= num; i++)
                     {
                         if (Variables.gviPollCount == 5 && Variables.gvaSwitcherInfo[i].tConnected)
@@ -331,7 +331,7 @@ namespace PelsaRia
             {
                 unchecked
                 {
-                    int num = Variables.gviSwitcherCount - 1;
+                    int num = SocketForm.gvaSwitchers.Count - 1;
                     for (int i = 0; i <= num; i++)
                     {
                         if (SocketForm.gvaSwitchers[i].lRxBufIn != SocketForm.gvaSwitchers[i].lRxBufOut)

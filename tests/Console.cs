@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using PelsaRia.My;
@@ -37,7 +38,7 @@ namespace PelsaRia.Tests
             Timer tmrDismiss = new Timer { Interval = 50 };
             tmrDismiss.Tick += (sender, e) =>
             {
-                foreach (Form openForm in Application.OpenForms)
+                foreach (Form openForm in Application.OpenForms.Cast<Form>().ToArray())
                     if (openForm != form) openForm.Close();
             };
             tmrDismiss.Start();

@@ -42,6 +42,15 @@ namespace PelsaRia.Tests
         }
 
         [Fact]
+        public void FrameVersionIsNewerOnlyByItsPartsInOrder()
+        {
+            Assert.False(ByteManipulation.CheckFrameVersion("4.9.0", "5.1.0")); // older major, higher minor
+            Assert.False(ByteManipulation.CheckFrameVersion("4.10.0", "5.9.0")); // longer but older
+            Assert.True(ByteManipulation.CheckFrameVersion("5.10.0", "5.9.0"));
+            Assert.True(ByteManipulation.CheckFrameVersion("5.9.0.1", "5.9.0"));
+        }
+
+        [Fact]
         public void OpenInfoRequestsAreAddedOnceFoundAndRemoved()
         {
             Variables.uInfoRequests aRequests = default;

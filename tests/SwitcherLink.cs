@@ -1,3 +1,4 @@
+using System.IO;
 using Xunit;
 
 namespace PelsaRia.Tests
@@ -52,6 +53,27 @@ namespace PelsaRia.Tests
             Raise("tmrDecode_Tick");
             Assert.Equal(lEnd, aSocket.lRxBufOut);
             Assert.Equal(1, Variables.gvaSwitcherInfo[0].iStartupStep);
+        }
+
+        [Fact]
+        public void TimersAfterTheLicenceRefusalLogNoErrors()
+        {
+            SocketForm.gvaSwitchers.RemoveRange(1, SocketForm.gvaSwitchers.Count - 1); // as Load left it
+            Raise("tmrPoll_Tick");
+            Raise("tmrDecode_Tick");
+
+            Assert.False(File.Exists(sPath + "Errorlog.txt"));
+        }
+
+        [Fact]
+        public void AlphaListRecordsItsChannelCountsPerSystem()
+        {
+            Arrive(0, 130, new object[] { 0, 0, 15, 3, (byte)1, 0x00030000u, (byte)'A', 0x00030001u, (byte)'B', 0x01030002u, (byte)'C' });
+            Raise("tmrDecode_Tick");
+
+            Assert.Equal(3, Variables.gvaSwitcherInfo[0].aSystems[3].iInputChannelCount);
+            Assert.Equal(2, Variables.gvaSwitcherInfo[0].aSystems[3].iUserInputCount);
+            Assert.Equal(1, Variables.gvaSwitcherInfo[0].aSystems[3].iBusInputCount);
         }
 
         [Fact]

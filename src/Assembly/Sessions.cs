@@ -261,6 +261,7 @@ namespace PelsaRia
 								UpdateQueueList(mem, 0);
 							}
 						}
+						else if (iState == 0) UpdateQueueList(mem, 0);
 					}
 
 				}

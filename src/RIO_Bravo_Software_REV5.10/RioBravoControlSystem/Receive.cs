@@ -260,7 +260,7 @@ namespace PelsaRia {
 				}
 
 				Variables.RecordChannelBlockCount(iIndex, iLastSystem, iLastType, (short)(iCount + 1));
-				Variables.RecordChannelTypeCount(iIndex, iLastSystem, iCommandID, iLastCount);
+				Variables.RecordChannelTypeCount(iIndex, iLastSystem, iCommandID, (short)(iLastCount + 1));
 
 				if (Variables.gvlErrorCount > 1) FileAccess.LogError("Invalid Characters in labels (" + Convert.ToString(Variables.gvlErrorCount) + ") " + sStatus);
 
@@ -343,6 +343,8 @@ namespace PelsaRia {
 					Send.SendNumericInfoRequest(iIndex, iResponse, 0, 16383);
 					return;
 				}
+
+				Variables.gvaSwitcherInfo[iIndex].aOpenInfoRequests.RemoveRequest(iResponse);
 			} catch (Exception excep) {
 				sLogError = "Error Processing " + sMessage;
 				string exceptionCaption = "RIO Bravo Command Error";
