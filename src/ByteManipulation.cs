@@ -10,17 +10,17 @@ internal static class ByteManipulation
     {
         ProjectData.ClearProjectError();
         int result = default;
-        int num = default;
+        int lSum = default;
         try
         {
-            int num2 = checked(iCount - iType - 1);
-            for (int i = 0; i <= num2; i = checked(i + 1))
+            int lLast = checked(iCount - iType - 1);
+            for (int i = 0; i <= lLast; i = checked(i + 1))
             {
-                num = checked(num + bByte[i]);
-                num &= 0x3FFF;
+                lSum = checked(lSum + bByte[i]);
+                lSum &= 0x3FFF;
             }
 
-            result = num;
+            result = lSum;
         }
         catch (Exception ex)
         {
@@ -190,39 +190,39 @@ internal static class ByteManipulation
 
     public static string rxReadString(byte[] bByte, int lPos, short iSize, string sLogString)
     {
-        string text = "";
-        int num = checked(iSize - 1);
-        bool flag = default;
-        string text2;
-        byte b;
-        short num2 = default;
-        for (int i = 0; i <= num; i = checked(i + 1))
+        string sLabel = "";
+        int lLast = checked(iSize - 1);
+        bool tLogged = default;
+        string sChar;
+        byte bChar;
+        short iLabel = default;
+        for (int i = 0; i <= lLast; i = checked(i + 1))
         {
-            text2 = Conversions.ToString(Strings.Chr(bByte[checked(i + lPos)]));
-            b = checked((byte)Strings.Asc(text2));
-            if (b == 0)
+            sChar = Conversions.ToString(Strings.Chr(bByte[checked(i + lPos)]));
+            bChar = checked((byte)Strings.Asc(sChar));
+            if (bChar == 0)
             {
-                text2 = "";
+                sChar = "";
                 break;
             }
 
-            if (b > 126 | b < 32)
+            if (bChar > 126 | bChar < 32)
             {
-                text2 = ".";
-                if (!flag)
+                sChar = ".";
+                if (!tLogged)
                 {
-                    FileAccess.LogError("Invalid character in alpha label - Chr(" + Conversions.ToString(b) + ") Label #" +
-                                        Conversions.ToString(checked(num2 + 1)) + " " + sLogString);
-                    flag = true;
+                    FileAccess.LogError("Invalid character in alpha label - Chr(" + Conversions.ToString(bChar) + ") Label #" +
+                                        Conversions.ToString(checked(iLabel + 1)) + " " + sLogString);
+                    tLogged = true;
                 }
 
                 Variables.gvlErrorCount = checked(Variables.gvlErrorCount + 1);
             }
 
-            text += text2;
+            sLabel += sChar;
         }
 
-        return text;
+        return sLabel;
     }
 
 
@@ -237,7 +237,7 @@ internal static class ByteManipulation
     {
         bool result = default;
         ProjectData.ClearProjectError();
-        int num, num2, num3, num4;
+        int lCheckDot, lVersionDot, lCheckPart, lVersionPart;
         try
         {
             result = false;
@@ -246,46 +246,46 @@ internal static class ByteManipulation
 
             if (Operators.CompareString(sCheck, "", false) == 0 | Operators.CompareString(sVersion, "", false) == 0)
                 return result;
-            num = Strings.InStr(1, sCheck, ".");
-            num3 = checked((int)Math.Round(Conversion.Val(Strings.Mid(sCheck, 1, num - 1))));
-            sCheck = Strings.Mid(sCheck, checked(num + 1));
-            num2 = Strings.InStr(1, sVersion, ".");
-            num4 = checked((int)Math.Round(Conversion.Val(Strings.Mid(sVersion, 1, num2 - 1))));
-            sVersion = Strings.Mid(sVersion, checked(num2 + 1));
-            if (num4 > num3)
+            lCheckDot = Strings.InStr(1, sCheck, ".");
+            lCheckPart = checked((int)Math.Round(Conversion.Val(Strings.Mid(sCheck, 1, lCheckDot - 1))));
+            sCheck = Strings.Mid(sCheck, checked(lCheckDot + 1));
+            lVersionDot = Strings.InStr(1, sVersion, ".");
+            lVersionPart = checked((int)Math.Round(Conversion.Val(Strings.Mid(sVersion, 1, lVersionDot - 1))));
+            sVersion = Strings.Mid(sVersion, checked(lVersionDot + 1));
+            if (lVersionPart > lCheckPart)
                 return true;
-            if (num4 < num3)
+            if (lVersionPart < lCheckPart)
                 return result;
 
-            num = Strings.InStr(1, sCheck, ".");
-            num3 = checked((int)Math.Round(Conversion.Val(Strings.Mid(sCheck, 1, num - 1))));
-            sCheck = Strings.Mid(sCheck, checked(num + 1));
-            num2 = Strings.InStr(1, sVersion, ".");
-            num4 = checked((int)Math.Round(Conversion.Val(Strings.Mid(sVersion, 1, num2 - 1))));
-            sVersion = Strings.Mid(sVersion, checked(num2 + 1));
-            if (num4 > num3)
+            lCheckDot = Strings.InStr(1, sCheck, ".");
+            lCheckPart = checked((int)Math.Round(Conversion.Val(Strings.Mid(sCheck, 1, lCheckDot - 1))));
+            sCheck = Strings.Mid(sCheck, checked(lCheckDot + 1));
+            lVersionDot = Strings.InStr(1, sVersion, ".");
+            lVersionPart = checked((int)Math.Round(Conversion.Val(Strings.Mid(sVersion, 1, lVersionDot - 1))));
+            sVersion = Strings.Mid(sVersion, checked(lVersionDot + 1));
+            if (lVersionPart > lCheckPart)
                 return true;
-            if (num4 < num3)
+            if (lVersionPart < lCheckPart)
                 return result;
 
-            num = Strings.InStr(1, sCheck, ".");
-            num2 = Strings.InStr(1, sVersion, ".");
-            if (num > 0 & num2 > 0)
+            lCheckDot = Strings.InStr(1, sCheck, ".");
+            lVersionDot = Strings.InStr(1, sVersion, ".");
+            if (lCheckDot > 0 & lVersionDot > 0)
             {
-                num3 = checked((int)Math.Round(Conversion.Val(Strings.Mid(sCheck, 1, num - 1))));
-                sCheck = Strings.Mid(sCheck, checked(num + 1));
-                num2 = Strings.InStr(1, sVersion, ".");
-                num4 = checked((int)Math.Round(Conversion.Val(Strings.Mid(sVersion, 1, num2 - 1))));
-                sVersion = Strings.Mid(sVersion, checked(num2 + 1));
-                if (num4 > num3)
+                lCheckPart = checked((int)Math.Round(Conversion.Val(Strings.Mid(sCheck, 1, lCheckDot - 1))));
+                sCheck = Strings.Mid(sCheck, checked(lCheckDot + 1));
+                lVersionDot = Strings.InStr(1, sVersion, ".");
+                lVersionPart = checked((int)Math.Round(Conversion.Val(Strings.Mid(sVersion, 1, lVersionDot - 1))));
+                sVersion = Strings.Mid(sVersion, checked(lVersionDot + 1));
+                if (lVersionPart > lCheckPart)
                     return true;
-                if (num4 < num3)
+                if (lVersionPart < lCheckPart)
                     return result;
             }
 
-            num3 = checked((int)Math.Round(Conversion.Val(sCheck)));
-            num4 = checked((int)Math.Round(Conversion.Val(sVersion)));
-            if (num4 > num3)
+            lCheckPart = checked((int)Math.Round(Conversion.Val(sCheck)));
+            lVersionPart = checked((int)Math.Round(Conversion.Val(sVersion)));
+            if (lVersionPart > lCheckPart)
                 result = true;
         }
         catch (Exception ex)
