@@ -107,9 +107,9 @@ namespace PelsaRia
         private void btnExit_Click(object sender, EventArgs e)
         {
             FileAccess.WriteConfigFile();
-            for (short num = (short)(MyProject.Application.OpenForms.Count - 1); num >= 0; num = (short)unchecked(num - 1))
+            for (short iForm = (short)(MyProject.Application.OpenForms.Count - 1); iForm >= 0; iForm = (short)unchecked(iForm - 1))
             {
-                MyProject.Application.OpenForms[num].Close();
+                MyProject.Application.OpenForms[iForm].Close();
             }
         }
 
@@ -138,9 +138,8 @@ namespace PelsaRia
                             return;
                         }
 
-                        bool flag = SocketForm.gvaSwitchers[i].SwitcherSocket.Connect(Variables.gvaSwitcherInfo[i].sIPAddress,
-                            Variables.gvaSwitcherInfo[i].lIPPort, 30);
-                        if (!flag)
+                        if (!SocketForm.gvaSwitchers[i].SwitcherSocket.Connect(Variables.gvaSwitcherInfo[i].sIPAddress,
+                            Variables.gvaSwitcherInfo[i].lIPPort, 30))
                         {
                             Interaction.MsgBox(SocketForm.gvaSwitchers[i].SwitcherSocket.LastErrorString, MsgBoxStyle.Exclamation);
                         }
@@ -197,9 +196,9 @@ namespace PelsaRia
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                string Message = "Error Initializing Switcher";
-                string Sender = "Load Error";
-                FileAccess.ErrorMessage(ref Message, ref Sender);
+                string sMessage = "Error Initializing Switcher";
+                string sTitle = "Load Error";
+                FileAccess.ErrorMessage(ref sMessage, ref sTitle);
                 ProjectData.ClearProjectError();
             }
 
@@ -208,10 +207,10 @@ namespace PelsaRia
         public void btnUserBtn_Click(object sender, EventArgs e)
         {
             object objectValue = RuntimeHelpers.GetObjectValue(sender);
-            var btn = new Variables.Channel();
+            var aChannel = new Variables.Channel();
             string strTag = Conversions.ToString(NewLateBinding.LateGet(objectValue, null, "Name",
                 new object[0], null, null, null));
-            int index = (short)strTag.IndexOf(" ");
+            int index = strTag.IndexOf(" ");
             string tagNumber = strTag.Substring(index + 1);
             var buttonNumber = (short)Math.Round(Conversion.Val(tagNumber) - 1);
             
@@ -221,8 +220,8 @@ namespace PelsaRia
                     new object[0], null, null, null), Constants.gcCueColor, false))
                 {
                     Send.SendCrosspointChange(buttonNumber);
-                    btn.FullNumber = Variables.gvaMembers[buttonNumber].QueueTrigger;
-                    Send.SendGPIOState(0, btn, 0);
+                    aChannel.FullNumber = Variables.gvaMembers[buttonNumber].QueueTrigger;
+                    Send.SendGPIOState(0, aChannel, 0);
                 }
             }
             else if (Variables.gvaProgramInfo.iMode == 3)
@@ -234,7 +233,7 @@ namespace PelsaRia
 
         private void btnSession_Click(object sender, EventArgs e)
         {
-            var btn = new Variables.Channel();
+            var aChannel = new Variables.Channel();
             tmrPoll.Enabled = true;
             Sessions.PlaceButtons(1);
             pnlSession.Visible = true;
@@ -244,16 +243,16 @@ namespace PelsaRia
             pnlKeyboard.Visible = false;
             Variables.gvaProgramInfo.iMode = 1;
             pnlSession.Controls.Add(btnMenu);
-            btn.FullNumber = Variables.gvaProgramInfo.SessionModeTrigger;
-            Send.SendGPIOState(0, btn, 1);
-            btn.FullNumber = Variables.gvaProgramInfo.AutomationModeTrigger;
-            Send.SendGPIOState(0, btn, 0);
+            aChannel.FullNumber = Variables.gvaProgramInfo.SessionModeTrigger;
+            Send.SendGPIOState(0, aChannel, 1);
+            aChannel.FullNumber = Variables.gvaProgramInfo.AutomationModeTrigger;
+            Send.SendGPIOState(0, aChannel, 0);
             Sessions.UpdateMemberFaders();
         }
 
         private void btnAutomation_Click(object sender, EventArgs e)
         {
-            var btn = new Variables.Channel();
+            var aChannel = new Variables.Channel();
             tmrPoll.Enabled = true;
             Sessions.PlaceButtons(1);
             pnlSession.Visible = true;
@@ -263,10 +262,10 @@ namespace PelsaRia
             pnlKeyboard.Visible = false;
             Variables.gvaProgramInfo.iMode = 2;
             pnlSession.Controls.Add(btnMenu);
-            btn.FullNumber = Variables.gvaProgramInfo.AutomationModeTrigger;
-            Send.SendGPIOState(0, btn, 1);
-            btn.FullNumber = Variables.gvaProgramInfo.SessionModeTrigger;
-            Send.SendGPIOState(0, btn, 0);
+            aChannel.FullNumber = Variables.gvaProgramInfo.AutomationModeTrigger;
+            Send.SendGPIOState(0, aChannel, 1);
+            aChannel.FullNumber = Variables.gvaProgramInfo.SessionModeTrigger;
+            Send.SendGPIOState(0, aChannel, 0);
         }
 
         private void tmrPoll_Tick(object sender, EventArgs e)
@@ -277,15 +276,15 @@ namespace PelsaRia
                 Variables.gviPollCount = (short)(Variables.gviPollCount + 1);
                 unchecked
                 {
-                    short num = (short)(SocketForm.gvaSwitchers.Count - 1);
-                    for (short i = 0; i <= num; i++)
+                    short iLast = (short)(SocketForm.gvaSwitchers.Count - 1);
+                    for (short i = 0; i <= iLast; i++)
                     {
                         if (Variables.gviPollCount == 5 && Variables.gvaSwitcherInfo[i].tConnected)
                         {
-                            byte[] dataBtye
+                            byte[] bPoll
                                 = new byte[1];
-                            dataBtye[0] = 245;
-                            TCPCommunications.SendtoSingleIP(dataBtye, i);
+                            bPoll[0] = 245;
+                            TCPCommunications.SendtoSingleIP(bPoll, i);
                         }
 
                         if (Variables.gvaSwitcherInfo[i].tConnected)
@@ -317,9 +316,9 @@ namespace PelsaRia
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                string Message = "Poll Error";
-                string Sender = "Poll Error";
-                FileAccess.ErrorMessage(ref Message, ref Sender);
+                string sMessage = "Poll Error";
+                string sTitle = "Poll Error";
+                FileAccess.ErrorMessage(ref sMessage, ref sTitle);
                 ProjectData.ClearProjectError();
             }
         }
@@ -331,8 +330,8 @@ namespace PelsaRia
             {
                 unchecked
                 {
-                    int num = SocketForm.gvaSwitchers.Count - 1;
-                    for (int i = 0; i <= num; i++)
+                    int lLast = SocketForm.gvaSwitchers.Count - 1;
+                    for (int i = 0; i <= lLast; i++)
                     {
                         if (SocketForm.gvaSwitchers[i].lRxBufIn != SocketForm.gvaSwitchers[i].lRxBufOut)
                         {
@@ -344,9 +343,9 @@ namespace PelsaRia
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                string Message = "Error Checking Buffers";
-                string Sender = "Timer Error";
-                FileAccess.ErrorMessage(ref Message, ref Sender);
+                string sMessage = "Error Checking Buffers";
+                string sTitle = "Timer Error";
+                FileAccess.ErrorMessage(ref sMessage, ref sTitle);
                 ProjectData.ClearProjectError();
             }
 
@@ -354,7 +353,7 @@ namespace PelsaRia
 
         private void btnSettings_Click(object sender, EventArgs e)
         {
-            var btn = new Variables.Channel();
+            var aChannel = new Variables.Channel();
             ProjectData.ClearProjectError();
             try
             {
@@ -366,66 +365,66 @@ namespace PelsaRia
                 pnlSettings.Controls.Add(btnMenu);
                 Variables.gvaProgramInfo.iSwitcherCount = 3;
                 Variables.gvaProgramInfo.iMemberCount = 80;
-                btn.System = (byte)0;
-                btn.Type = (byte)10;
-                btn.ChannelNumber = 0;
-                Variables.gvaProgramInfo.SessionModeTrigger = btn.FullNumber;
-                btn.System = (byte)0;
-                btn.Type = (byte)10;
-                btn.ChannelNumber = 1;
-                Variables.gvaProgramInfo.AutomationModeTrigger = btn.FullNumber;
-                btn.System = 2;
-                btn.Type = 3;
-                btn.ChannelNumber = 17;
-                Variables.gvaProgramInfo.SpeakerMic = btn.FullNumber;
-                btn.System = 2;
-                btn.Type = 3;
-                btn.ChannelNumber = 18;
-                Variables.gvaProgramInfo.ReadingClerkMic = btn.FullNumber;
-                btn.System = 2;
-                btn.Type = 0;
-                btn.ChannelNumber = 11;
-                Variables.gvaProgramInfo.ChimeChannel = btn.FullNumber;
-                btn.System = 2;
-                btn.Type = 5;
-                btn.ChannelNumber = 1;
-                Variables.gvaProgramInfo.ProgramBus = btn.FullNumber;
-                btn.System = 2;
-                btn.Type = 7;
-                btn.ChannelNumber = 1;
-                Variables.gvaProgramInfo.MasterOut = btn.FullNumber;
-                btn.System = 2;
-                btn.Type = 7;
-                btn.ChannelNumber = 3;
-                Variables.gvaProgramInfo.PatioSpeaker = btn.FullNumber;
-                btn.System = 2;
-                btn.Type = 10;
-                btn.ChannelNumber = 1;
-                Variables.gvaProgramInfo.MuteAllTrigger = btn.FullNumber;
-                btn.System = 2;
-                btn.Type = 2;
-                btn.ChannelNumber = 32;
-                Variables.gvaProgramInfo.AuxLine1 = btn.FullNumber;
-                btn.System = 2;
-                btn.Type = 2;
-                btn.ChannelNumber = 33;
-                Variables.gvaProgramInfo.AuxLine2 = btn.FullNumber;
-                btn.System = 2;
-                btn.Type = 2;
-                btn.ChannelNumber = 34;
-                Variables.gvaProgramInfo.AuxMic1 = btn.FullNumber;
-                btn.System = 2;
-                btn.Type = 2;
-                btn.ChannelNumber = 35;
-                Variables.gvaProgramInfo.AuxMic2 = btn.FullNumber;
-                btn.System = 2;
-                btn.Type = 2;
-                btn.ChannelNumber = 36;
-                Variables.gvaProgramInfo.AuxMic3 = btn.FullNumber;
-                btn.System = 2;
-                btn.Type = 2;
-                btn.ChannelNumber = 37;
-                Variables.gvaProgramInfo.AuxMic4 = btn.FullNumber;
+                aChannel.System = 0;
+                aChannel.Type = 10;
+                aChannel.ChannelNumber = 0;
+                Variables.gvaProgramInfo.SessionModeTrigger = aChannel.FullNumber;
+                aChannel.System = 0;
+                aChannel.Type = 10;
+                aChannel.ChannelNumber = 1;
+                Variables.gvaProgramInfo.AutomationModeTrigger = aChannel.FullNumber;
+                aChannel.System = 2;
+                aChannel.Type = 3;
+                aChannel.ChannelNumber = 17;
+                Variables.gvaProgramInfo.SpeakerMic = aChannel.FullNumber;
+                aChannel.System = 2;
+                aChannel.Type = 3;
+                aChannel.ChannelNumber = 18;
+                Variables.gvaProgramInfo.ReadingClerkMic = aChannel.FullNumber;
+                aChannel.System = 2;
+                aChannel.Type = 0;
+                aChannel.ChannelNumber = 11;
+                Variables.gvaProgramInfo.ChimeChannel = aChannel.FullNumber;
+                aChannel.System = 2;
+                aChannel.Type = 5;
+                aChannel.ChannelNumber = 1;
+                Variables.gvaProgramInfo.ProgramBus = aChannel.FullNumber;
+                aChannel.System = 2;
+                aChannel.Type = 7;
+                aChannel.ChannelNumber = 1;
+                Variables.gvaProgramInfo.MasterOut = aChannel.FullNumber;
+                aChannel.System = 2;
+                aChannel.Type = 7;
+                aChannel.ChannelNumber = 3;
+                Variables.gvaProgramInfo.PatioSpeaker = aChannel.FullNumber;
+                aChannel.System = 2;
+                aChannel.Type = 10;
+                aChannel.ChannelNumber = 1;
+                Variables.gvaProgramInfo.MuteAllTrigger = aChannel.FullNumber;
+                aChannel.System = 2;
+                aChannel.Type = 2;
+                aChannel.ChannelNumber = 32;
+                Variables.gvaProgramInfo.AuxLine1 = aChannel.FullNumber;
+                aChannel.System = 2;
+                aChannel.Type = 2;
+                aChannel.ChannelNumber = 33;
+                Variables.gvaProgramInfo.AuxLine2 = aChannel.FullNumber;
+                aChannel.System = 2;
+                aChannel.Type = 2;
+                aChannel.ChannelNumber = 34;
+                Variables.gvaProgramInfo.AuxMic1 = aChannel.FullNumber;
+                aChannel.System = 2;
+                aChannel.Type = 2;
+                aChannel.ChannelNumber = 35;
+                Variables.gvaProgramInfo.AuxMic2 = aChannel.FullNumber;
+                aChannel.System = 2;
+                aChannel.Type = 2;
+                aChannel.ChannelNumber = 36;
+                Variables.gvaProgramInfo.AuxMic3 = aChannel.FullNumber;
+                aChannel.System = 2;
+                aChannel.Type = 2;
+                aChannel.ChannelNumber = 37;
+                Variables.gvaProgramInfo.AuxMic4 = aChannel.FullNumber;
                 Variables.gvaProgramInfo.DefaultSpeakerMicGain = 1024;
                 Variables.gvaProgramInfo.DefaultReadingClerkGain = 1024;
                 Variables.gvaProgramInfo.DefaultChimeGain = 1024;
@@ -433,95 +432,95 @@ namespace PelsaRia
                 Variables.gvaProgramInfo.DefaultAuxMicGain = 1024;
                 Variables.gvaProgramInfo.DefaultMasterOutputGain = 1024;
                 Variables.gvaProgramInfo.DisplaySeatNumbersOnButtons = true;
-                for (int i = 0; i <= Variables.gvaProgramInfo.iSwitcherCount - 1L; i = unchecked(i + 1))
+                for (int i = 0; i <= Variables.gvaProgramInfo.iSwitcherCount - 1; i = unchecked(i + 1))
                 {
-                    btn.System = (byte)i;
-                    btn.Type = 5;
-                    btn.ChannelNumber = 3;
-                    Variables.gvaSwitcherInfo[i].LocalProgramBus = btn.FullNumber;
+                    aChannel.System = (byte)i;
+                    aChannel.Type = 5;
+                    aChannel.ChannelNumber = 3;
+                    Variables.gvaSwitcherInfo[i].LocalProgramBus = aChannel.FullNumber;
                 }
 
-                short input = 10;
-                short num2 = 0;
+                short iTrigger = 10;
+                short iChannel = 0;
                 int j = 0;
                 do
                 {
-                    btn.System = 0;
-                    btn.Type = 3;
-                    btn.ChannelNumber = (ushort)num2;
-                    Variables.gvaMembers[j].SystemChannel = btn.FullNumber;
-                    btn.System = 0;
-                    btn.Type = 2;
-                    btn.ChannelNumber = (ushort)num2;
-                    Variables.gvaMembers[j].NetworkMic = btn.FullNumber;
-                    num2 = unchecked((short)(num2 + 1));
-                    input = unchecked((short)(input + 1));
-                    btn.System = 0;
-                    btn.Type = 10;
-                    btn.ChannelNumber = (ushort)input;
-                    Variables.gvaMembers[j].QueueTrigger = btn.FullNumber;
-                    input = unchecked((short)(input + 1));
-                    btn.System = 0;
-                    btn.Type = 10;
-                    btn.ChannelNumber = (ushort)input;
-                    Variables.gvaMembers[j].OnTrigger = btn.FullNumber;
-                    input = unchecked((short)(input + 1));
+                    aChannel.System = 0;
+                    aChannel.Type = 3;
+                    aChannel.ChannelNumber = (ushort)iChannel;
+                    Variables.gvaMembers[j].SystemChannel = aChannel.FullNumber;
+                    aChannel.System = 0;
+                    aChannel.Type = 2;
+                    aChannel.ChannelNumber = (ushort)iChannel;
+                    Variables.gvaMembers[j].NetworkMic = aChannel.FullNumber;
+                    iChannel = unchecked((short)(iChannel + 1));
+                    iTrigger = unchecked((short)(iTrigger + 1));
+                    aChannel.System = 0;
+                    aChannel.Type = 10;
+                    aChannel.ChannelNumber = (ushort)iTrigger;
+                    Variables.gvaMembers[j].QueueTrigger = aChannel.FullNumber;
+                    iTrigger = unchecked((short)(iTrigger + 1));
+                    aChannel.System = 0;
+                    aChannel.Type = 10;
+                    aChannel.ChannelNumber = (ushort)iTrigger;
+                    Variables.gvaMembers[j].OnTrigger = aChannel.FullNumber;
+                    iTrigger = unchecked((short)(iTrigger + 1));
                     j = unchecked(j + 1);
                 }
                 while (j <= 31);
-                input = 10;
-                num2 = 0;
+                iTrigger = 10;
+                iChannel = 0;
                 j = 32;
                 do
                 {
-                    btn.System = 1;
-                    btn.Type = 3;
-                    btn.ChannelNumber = (ushort)num2;
-                    Variables.gvaMembers[j].SystemChannel = btn.FullNumber;
-                    btn.System = 1;
-                    btn.Type = 2;
-                    btn.ChannelNumber = (ushort)num2;
-                    Variables.gvaMembers[j].NetworkMic = btn.FullNumber;
-                    num2 = unchecked((short)(num2 + 1));
-                    input = unchecked((short)(input + 1));
-                    btn.System = 1;
-                    btn.Type = 10;
-                    btn.ChannelNumber = (ushort)input;
-                    Variables.gvaMembers[j].QueueTrigger = btn.FullNumber;
-                    input = unchecked((short)(input + 1));
-                    btn.System = 1;
-                    btn.Type = 10;
-                    btn.ChannelNumber = (ushort)input;
-                    Variables.gvaMembers[j].OnTrigger = btn.FullNumber;
-                    input = unchecked((short)(input + 1));
+                    aChannel.System = 1;
+                    aChannel.Type = 3;
+                    aChannel.ChannelNumber = (ushort)iChannel;
+                    Variables.gvaMembers[j].SystemChannel = aChannel.FullNumber;
+                    aChannel.System = 1;
+                    aChannel.Type = 2;
+                    aChannel.ChannelNumber = (ushort)iChannel;
+                    Variables.gvaMembers[j].NetworkMic = aChannel.FullNumber;
+                    iChannel = unchecked((short)(iChannel + 1));
+                    iTrigger = unchecked((short)(iTrigger + 1));
+                    aChannel.System = 1;
+                    aChannel.Type = 10;
+                    aChannel.ChannelNumber = (ushort)iTrigger;
+                    Variables.gvaMembers[j].QueueTrigger = aChannel.FullNumber;
+                    iTrigger = unchecked((short)(iTrigger + 1));
+                    aChannel.System = 1;
+                    aChannel.Type = 10;
+                    aChannel.ChannelNumber = (ushort)iTrigger;
+                    Variables.gvaMembers[j].OnTrigger = aChannel.FullNumber;
+                    iTrigger = unchecked((short)(iTrigger + 1));
                     j = unchecked(j + 1);
                 }
                 while (j <= 63);
-                input = 10;
-                num2 = 0;
+                iTrigger = 10;
+                iChannel = 0;
                 j = 64;
                 do
                 {
-                    btn.System = 2;
-                    btn.Type = 3;
-                    btn.ChannelNumber = (ushort)num2;
-                    Variables.gvaMembers[j].SystemChannel = btn.FullNumber;
-                    btn.System = 2;
-                    btn.Type = 2;
-                    btn.ChannelNumber = (ushort)num2;
-                    Variables.gvaMembers[j].NetworkMic = btn.FullNumber;
-                    num2 = unchecked((short)(num2 + 1));
-                    input = unchecked((short)(input + 1));
-                    btn.System = 2;
-                    btn.Type = 10;
-                    btn.ChannelNumber = (ushort)input;
-                    Variables.gvaMembers[j].QueueTrigger = btn.FullNumber;
-                    input = unchecked((short)(input + 1));
-                    btn.System = 2;
-                    btn.Type = 10;
-                    btn.ChannelNumber = (ushort)input;
-                    Variables.gvaMembers[j].OnTrigger = btn.FullNumber;
-                    input = unchecked((short)(input + 1));
+                    aChannel.System = 2;
+                    aChannel.Type = 3;
+                    aChannel.ChannelNumber = (ushort)iChannel;
+                    Variables.gvaMembers[j].SystemChannel = aChannel.FullNumber;
+                    aChannel.System = 2;
+                    aChannel.Type = 2;
+                    aChannel.ChannelNumber = (ushort)iChannel;
+                    Variables.gvaMembers[j].NetworkMic = aChannel.FullNumber;
+                    iChannel = unchecked((short)(iChannel + 1));
+                    iTrigger = unchecked((short)(iTrigger + 1));
+                    aChannel.System = 2;
+                    aChannel.Type = 10;
+                    aChannel.ChannelNumber = (ushort)iTrigger;
+                    Variables.gvaMembers[j].QueueTrigger = aChannel.FullNumber;
+                    iTrigger = unchecked((short)(iTrigger + 1));
+                    aChannel.System = 2;
+                    aChannel.Type = 10;
+                    aChannel.ChannelNumber = (ushort)iTrigger;
+                    Variables.gvaMembers[j].OnTrigger = aChannel.FullNumber;
+                    iTrigger = unchecked((short)(iTrigger + 1));
                     j = unchecked(j + 1);
                 }
                 while (j <= 79);
@@ -529,26 +528,26 @@ namespace PelsaRia
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                string Message = "Error Loading Settings";
-                string Sender = "Settings Error";
-                FileAccess.ErrorMessage(ref Message, ref Sender);
+                string sMessage = "Error Loading Settings";
+                string sTitle = "Settings Error";
+                FileAccess.ErrorMessage(ref sMessage, ref sTitle);
                 ProjectData.ClearProjectError();
             }
         }
 
         private void btnMenu_Click(object sender, EventArgs e)
         {
-            var btn = new Variables.Channel();
+            var aChannel = new Variables.Channel();
             pnlSession.Visible = false;
             pnlSettings.Visible = false;
             pnlMain.Visible = true;
             pnlKeyboard.Visible = false;
             pnlDataEntry.Visible = false;
             Variables.gvaProgramInfo.iMode = 0;
-            btn.FullNumber = Variables.gvaProgramInfo.SessionModeTrigger;
-            Send.SendGPIOState(0, btn, 0);
-            btn.FullNumber = Variables.gvaProgramInfo.AutomationModeTrigger;
-            Send.SendGPIOState(0, btn, 0);
+            aChannel.FullNumber = Variables.gvaProgramInfo.SessionModeTrigger;
+            Send.SendGPIOState(0, aChannel, 0);
+            aChannel.FullNumber = Variables.gvaProgramInfo.AutomationModeTrigger;
+            Send.SendGPIOState(0, aChannel, 0);
         }
 
         public void tbGainFader_Scroll(object sender, EventArgs e)
@@ -557,13 +556,13 @@ namespace PelsaRia
             ProjectData.ClearProjectError();
             try
             {
-                string input11
+                string sTag
                     = Conversions.ToString(NewLateBinding.LateGet(objectValue, null, "tag", new object[0], null, null, null));
-                short num = (short)Math.Round(Conversion.Val(input11));
-                Send.SendGainChange(Variables.gvaFaders[num].lCurrentChannel,
+                short iFader = (short)Math.Round(Conversion.Val(sTag));
+                Send.SendGainChange(Variables.gvaFaders[iFader].lCurrentChannel,
                     Conversions.ToShort(NewLateBinding.LateGet(objectValue, null, "Value", new object[0], null, null, null)), 1);
                 Variables.gviGainFaderUpdateDelay = 5;
-                Sessions.UpdateFaderLabel(num, 1, 
+                Sessions.UpdateFaderLabel(iFader, 1, 
                     Conversions.ToShort(NewLateBinding.LateGet(objectValue, null, "Value", new object[0], null, null, null)));
             }
             catch (Exception ex)
@@ -579,13 +578,13 @@ namespace PelsaRia
             ProjectData.ClearProjectError();
             try
             {
-                string input11 = 
+                string sTag = 
                     Conversions.ToString(NewLateBinding.LateGet(objectValue, null, "Tag", new object[0], null, null, null));
-                var num = (short)Math.Round(Conversion.Val(input11));
-                Variables.gvaFaders[num].tbFader.Value = 1024;
-                Send.SendGainChange(Variables.gvaFaders[num].lCurrentChannel, 1024, 1);
+                var iFader = (short)Math.Round(Conversion.Val(sTag));
+                Variables.gvaFaders[iFader].tbFader.Value = 1024;
+                Send.SendGainChange(Variables.gvaFaders[iFader].lCurrentChannel, 1024, 1);
                 Variables.gviGainFaderUpdateDelay = 5;
-                Sessions.UpdateFaderLabel(num, 1, 1024);
+                Sessions.UpdateFaderLabel(iFader, 1, 1024);
             }
             catch (Exception ex)
             {
@@ -687,10 +686,9 @@ namespace PelsaRia
         {
             object objectValue = RuntimeHelpers.GetObjectValue(sender);
             string strTag = Conversions.ToString(NewLateBinding.LateGet(objectValue, null, "Name", new object[0], null, null, null));
-            int index = (short)strTag.IndexOf(" ");
-            var num = (short)Math.Round((double)Conversion.Val(strTag.Substring(index + 1)) - 1.0);
-            string strTemp = Variables.gvaKeys[num].sKey;
-            TextBox txtName = this.txtName;
+            int index = strTag.IndexOf(" ");
+            var iKey = (short)Math.Round(Conversion.Val(strTag.Substring(index + 1)) - 1);
+            string strTemp = Variables.gvaKeys[iKey].sKey;
             txtName.Text += strTemp;
         }
 
