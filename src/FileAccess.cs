@@ -161,12 +161,12 @@ internal sealed class FileAccess
                     else if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Microsoft.VisualBasic.Strings.Left(sTempArray[iLoop1], 29), "Reset Dais Gain at Auto Start", false) == 0)
                     {
                         sTempString = Microsoft.VisualBasic.Strings.Mid(sTempArray[iLoop1], 31, 5);
-                        Variables.gvaProgramInfo.ResetDiasGainAtAutoStart = Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(Interaction.IIf(Microsoft.VisualBasic.CompilerServices.Operators.CompareString(sTempString, "True", false) == 0, true, false));
+                        Variables.gvaProgramInfo.ResetDaisGainAtAutoStart = Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(Interaction.IIf(Microsoft.VisualBasic.CompilerServices.Operators.CompareString(sTempString, "True", false) == 0, true, false));
                     }
                     else if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Microsoft.VisualBasic.Strings.Left(sTempArray[iLoop1], 38), "Reset Reading Clerk Gain at Auto Start", false) == 0)
                     {
                         sTempString = Microsoft.VisualBasic.Strings.Mid(sTempArray[iLoop1], 40, 5);
-                        Variables.gvaProgramInfo.ResetReadingClekrGainAtAutoStart = Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(Interaction.IIf(Microsoft.VisualBasic.CompilerServices.Operators.CompareString(sTempString, "True", false) == 0, true, false));
+                        Variables.gvaProgramInfo.ResetReadingClerkGainAtAutoStart = Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(Interaction.IIf(Microsoft.VisualBasic.CompilerServices.Operators.CompareString(sTempString, "True", false) == 0, true, false));
                     }
                     else if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Microsoft.VisualBasic.Strings.Left(sTempArray[iLoop1], 37), "Reset Voting Chime Gain at Auto Start", false) == 0)
                     {
@@ -408,9 +408,9 @@ internal sealed class FileAccess
                 Microsoft.VisualBasic.FileSystem.PrintLine(iFileNbr, sTempString);
                 sTempString = "Reset Master Gain at Auto Start:" + System.Convert.ToString(Variables.gvaProgramInfo.ResetMasterGainAtAutoStart);
                 Microsoft.VisualBasic.FileSystem.PrintLine(iFileNbr, sTempString);
-                sTempString = "Reset Dais Gain at Auto Start:" + System.Convert.ToString(Variables.gvaProgramInfo.ResetDiasGainAtAutoStart);
+                sTempString = "Reset Dais Gain at Auto Start:" + System.Convert.ToString(Variables.gvaProgramInfo.ResetDaisGainAtAutoStart);
                 Microsoft.VisualBasic.FileSystem.PrintLine(iFileNbr, sTempString);
-                sTempString = "Reset Reading Clerk Gain at Auto Start:" + System.Convert.ToString(Variables.gvaProgramInfo.ResetReadingClekrGainAtAutoStart);
+                sTempString = "Reset Reading Clerk Gain at Auto Start:" + System.Convert.ToString(Variables.gvaProgramInfo.ResetReadingClerkGainAtAutoStart);
                 Microsoft.VisualBasic.FileSystem.PrintLine(iFileNbr, sTempString);
                 sTempString = "Reset Voting Chime Gain at Auto Start:" + System.Convert.ToString(Variables.gvaProgramInfo.ResetChimeGainAtAutoStart);
                 Microsoft.VisualBasic.FileSystem.PrintLine(iFileNbr, sTempString);

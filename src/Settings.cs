@@ -154,11 +154,11 @@ namespace PelsaRia
                     Variables.gvaOptions[0].aRadioButton.rbYesOpt.Checked = true;
                 else
                     Variables.gvaOptions[0].aRadioButton.rbNoOpt.Checked = true;
-                if (Variables.gvaProgramInfo.ResetDiasGainAtAutoStart)
+                if (Variables.gvaProgramInfo.ResetDaisGainAtAutoStart)
                     Variables.gvaOptions[1].aRadioButton.rbYesOpt.Checked = true;
                 else
                     Variables.gvaOptions[1].aRadioButton.rbNoOpt.Checked = true;
-                if (Variables.gvaProgramInfo.ResetReadingClekrGainAtAutoStart)
+                if (Variables.gvaProgramInfo.ResetReadingClerkGainAtAutoStart)
                     Variables.gvaOptions[2].aRadioButton.rbYesOpt.Checked = true;
                 else
                     Variables.gvaOptions[2].aRadioButton.rbNoOpt.Checked = true;

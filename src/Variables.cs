@@ -61,14 +61,14 @@ internal static class Variables
     {
         gvaProgramInfo.sLocalPath = My.MyProject.Application.Info.DirectoryPath;
 
-        var c = (short)Strings.Len(gvaProgramInfo.sLocalPath);
+        var iLength = (short)Strings.Len(gvaProgramInfo.sLocalPath);
 
         // Ensure there is a trailing slash
         gvaProgramInfo.sLocalPath = Conversions.ToString(
             Operators.ConcatenateObject(
                 gvaProgramInfo.sLocalPath,
                 Interaction.IIf(
-                    Operators.CompareString(Strings.Mid(gvaProgramInfo.sLocalPath, c, 1), @"\", false) == 0,
+                    Operators.CompareString(Strings.Mid(gvaProgramInfo.sLocalPath, iLength, 1), @"\", false) == 0,
                     "",
                     @"\"
                 )
@@ -84,8 +84,7 @@ internal static class Variables
 
         gviSortOrder = new short[80];
 
-        var loopTo1 = (short)checked(gviSwitcherCount - 1);
-        for (b = 0; b <= loopTo1; b = (short)checked(b + 1))
+        for (b = 0; b <= gviSwitcherCount - 1; b = (short)checked(b + 1))
         {
             gvaSwitcherInfo[b].InitSwitcher();
             InitSwitcher(b);
@@ -112,8 +111,7 @@ internal static class Variables
 
             {
                 var b = default(short);
-                var loopTo = (short)checked(32 - 1);
-                for (b = 0; b <= loopTo; b = (short)checked(b + 1))
+                for (b = 0; b <= 31; b = (short)checked(b + 1))
                     gvaSwitcherAlphas[iIndex].aSystemAlphas.Add(new uSystemAlphas());
             }
 
@@ -128,9 +126,9 @@ internal static class Variables
         catch (Exception ex)
         {
             ProjectData.SetProjectError(ex);
-            string sTitle = "Configuration Error";
-            string sMsg = "Poll Error";
-            FileAccess.ErrorMessage(ref sTitle, ref sMsg);
+            string sMessage = "Configuration Error";
+            string sTitle = "Poll Error";
+            FileAccess.ErrorMessage(ref sMessage, ref sTitle);
             ProjectData.ClearProjectError();
         }
     }
@@ -601,7 +599,7 @@ internal static class Variables
             aSystems = new uSystemInfo[33];
         }
 
-        public void Diconnect()
+        public void Disconnect()
         {
             tAllowTimeout = false;
             tNeedSysData = false;
@@ -674,7 +672,7 @@ internal static class Variables
             {
                 if (iRequests[i] == iRequest)
                 {
-                    iRequests[i] = (short)16383;
+                    iRequests[i] = 16383;
                     if (bCount > 0)
                     {
                         bCount--;
@@ -993,7 +991,7 @@ internal static class Variables
     {
         public CheckBox chkOptions;
         public uRadioOption aRadioButton;
-        public string sDescritpiton;
+        public string sDescription;
     }
 
     public struct uProgramInfo
@@ -1025,8 +1023,8 @@ internal static class Variables
         public short DefaultMasterOutputGain;
         public short DefaultPatioSpeakerGain;
         public bool ResetMasterGainAtAutoStart;
-        public bool ResetDiasGainAtAutoStart;
-        public bool ResetReadingClekrGainAtAutoStart;
+        public bool ResetDaisGainAtAutoStart;
+        public bool ResetReadingClerkGainAtAutoStart;
         public bool ResetChimeGainAtAutoStart;
         public bool ResetMemberMicGainAtAutoStart;
         public bool ResetAuxMicGainAtAutoStart;
@@ -1049,7 +1047,7 @@ internal static class Variables
         public Label lblLabel;
         public short lCurrentIndex;
         public uint lChannel;
-        public string sDescritpiton;
+        public string sDescription;
     }
 
     public struct uRadioOption
@@ -1064,7 +1062,7 @@ internal static class Variables
     {
         public short iSystemNumber;
         public ushort iType;
-        public string sIPAddrress;
+        public string sIPAddress;
         public string sVersion;
         public short iOptions;
         public short iInputChannelCount;

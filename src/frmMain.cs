@@ -638,8 +638,8 @@ namespace PelsaRia
                 switch (i)
                 {
                     case 0: Variables.gvaProgramInfo.ResetMasterGainAtAutoStart = tValue; break;
-                    case 1: Variables.gvaProgramInfo.ResetDiasGainAtAutoStart = tValue; break;
-                    case 2: Variables.gvaProgramInfo.ResetReadingClekrGainAtAutoStart = tValue; break;
+                    case 1: Variables.gvaProgramInfo.ResetDaisGainAtAutoStart = tValue; break;
+                    case 2: Variables.gvaProgramInfo.ResetReadingClerkGainAtAutoStart = tValue; break;
                     case 3: Variables.gvaProgramInfo.ResetChimeGainAtAutoStart = tValue; break;
                     case 4: Variables.gvaProgramInfo.ResetMemberMicGainAtAutoStart = tValue; break;
                     case 5: Variables.gvaProgramInfo.ResetAuxMicGainAtAutoStart = tValue; break;
