@@ -9,11 +9,6 @@ namespace PelsaRia
 	[StandardModule()]
 	internal static class Sessions
 	{
-		static private Color ToColor(object oColor)
-		{
-			return oColor == null ? default(Color) : (Color)oColor;
-		}
-
 		static public void CreateButtons()
 		{
 			int mem, lRow, lCol;
@@ -32,7 +27,7 @@ namespace PelsaRia
 					btn.Location = btnLocation;
 					btn.Size = new Size(150, 60);
 
-					btn.BackColor = ToColor(Constants.gcOffColor);
+					btn.BackColor = Constants.gcOffColor;
 					btn.Visible = true;
 
 					PelsaRia.My.MyProject.Forms.frmMain.pnlSession.Controls.Add(btn);
@@ -52,8 +47,8 @@ namespace PelsaRia
 			{
 				ProjectData.SetProjectError(ex);
 				string csErrMsg = "Error Creating Buttons";
-				string argcsErrLoc = "Button Error";
-				FileAccess.ErrorMessage(ref csErrMsg, ref argcsErrLoc);
+				string csErrLoc = "Button Error";
+				FileAccess.ErrorMessage(ref csErrMsg, ref csErrLoc);
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -102,8 +97,8 @@ namespace PelsaRia
 			{
 				ProjectData.SetProjectError(ex);
 				string csErrMsg = "Error positioning Buttons";
-				string argcsErrLoc = "Button Error";
-				FileAccess.ErrorMessage(ref csErrMsg, ref argcsErrLoc);
+				string csErrLoc = "Button Error";
+				FileAccess.ErrorMessage(ref csErrMsg, ref csErrLoc);
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -119,7 +114,7 @@ namespace PelsaRia
 			try
 			{
 				short i;  //  Index
-				i = (short)(0);
+				i = 0;
 				do
 				{
 					// Faders
@@ -215,8 +210,8 @@ namespace PelsaRia
 			{
 				ProjectData.SetProjectError(ex);
 				string csErrMsg = "Error Creating Faders";
-				string argcsErrLoc = "Button  Error";
-				FileAccess.ErrorMessage(ref csErrMsg, ref argcsErrLoc);
+				string csErrLoc = "Button  Error";
+				FileAccess.ErrorMessage(ref csErrMsg, ref csErrLoc);
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -233,13 +228,13 @@ namespace PelsaRia
 					{
 						if (iState == 1)
 						{
-							UpdateButton(mem, ToColor(Constants.gcOnColor));
+							UpdateButton(mem, Constants.gcOnColor);
 							Variables.gvaMembers[mem].iCurrentState = 1;
 							UpdateActiveList(mem, 1);
 						}
 						else
 						{
-							UpdateButton(mem, ToColor(Constants.gcOffColor));
+							UpdateButton(mem, Constants.gcOffColor);
 							Variables.gvaMembers[mem].iCurrentState = 0;
 							UpdateActiveList(mem, 0);
 						}
@@ -250,13 +245,13 @@ namespace PelsaRia
 						{
 							if (iState == 1)
 							{
-								UpdateButton(mem, ToColor(Constants.gcCueColor));
+								UpdateButton(mem, Constants.gcCueColor);
 								Variables.gvaMembers[mem].iCurrentState = 2;
 								UpdateQueueList(mem, 2);
 							}
 							else
 							{
-								UpdateButton(mem, ToColor(Constants.gcOffColor));
+								UpdateButton(mem, Constants.gcOffColor);
 								Variables.gvaMembers[mem].iCurrentState = 0;
 								UpdateQueueList(mem, 0);
 							}
@@ -270,8 +265,8 @@ namespace PelsaRia
 			{
 				ProjectData.SetProjectError(ex);
 				string csErrMsg = "Error updating button";
-				string argcsErrLoc = "Button Error";
-				FileAccess.ErrorMessage(ref csErrMsg, ref argcsErrLoc);
+				string csErrLoc = "Button Error";
+				FileAccess.ErrorMessage(ref csErrMsg, ref csErrLoc);
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -314,8 +309,8 @@ namespace PelsaRia
 			{
 				ProjectData.SetProjectError(ex);
 				string csErrMsg = "Error updating active list";
-				string argcsErrLoc = "Button Error";
-				FileAccess.ErrorMessage(ref csErrMsg, ref argcsErrLoc);
+				string csErrLoc = "Button Error";
+				FileAccess.ErrorMessage(ref csErrMsg, ref csErrLoc);
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -356,8 +351,8 @@ namespace PelsaRia
 			{
 				ProjectData.SetProjectError(ex);
 				string csErrMsg = "Error updating Queue list";
-				string argcsErrLoc = "Button Error";
-				FileAccess.ErrorMessage(ref csErrMsg, ref argcsErrLoc);
+				string csErrLoc = "Button Error";
+				FileAccess.ErrorMessage(ref csErrMsg, ref csErrLoc);
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -399,8 +394,7 @@ namespace PelsaRia
 						}
 
 						iChannel = (short)aChannel.ChannelBaseIndex;
-						iIndex = Variables.gvaSwitcherInfo[iSwitcher].iInGains[iChannel];
-						Variables.gvaFaders[iF].tbFader.Value = iIndex;
+						Variables.gvaFaders[iF].tbFader.Value = Variables.gvaSwitcherInfo[iSwitcher].iInGains[iChannel];
 						UpdateFaderLevel(aChannel.FullNumber, 1);
 					}
 					else
@@ -418,8 +412,8 @@ namespace PelsaRia
 			{
 				ProjectData.SetProjectError(ex);
 				string csErrMsg = "Error updating Member Faders";
-				string argcsErrLoc = "Button Error";
-				FileAccess.ErrorMessage(ref csErrMsg, ref argcsErrLoc);
+				string csErrLoc = "Button Error";
+				FileAccess.ErrorMessage(ref csErrMsg, ref csErrLoc);
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -473,8 +467,8 @@ namespace PelsaRia
 			{
 				ProjectData.SetProjectError(ex);
 				string csErrMsg = "Error updating Faders Level";
-				string argcsErrLoc = "Button Error";
-				FileAccess.ErrorMessage(ref csErrMsg, ref argcsErrLoc);
+				string csErrLoc = "Button Error";
+				FileAccess.ErrorMessage(ref csErrMsg, ref csErrLoc);
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -488,19 +482,19 @@ namespace PelsaRia
 				if (iType == 1)
 				{   // gain
 					float fGain = (float)((iGain - 1024) / 10.0);
-					string szName;
+					string sGain;
 					if (fGain < -99.9)
-						szName = "Off";
+						sGain = "Off";
 					else if (fGain > 0)
-						szName = "+" + Conversions.ToString(fGain) + "db";
+						sGain = "+" + Conversions.ToString(fGain) + "db";
 					else
-						szName = Conversions.ToString(fGain) + "db";
+						sGain = Conversions.ToString(fGain) + "db";
 
-					szName = "Gain (" + szName + ")";
+					sGain = "Gain (" + sGain + ")";
 
 
 
-					Variables.gvaFaders[iIndex].lblGain.Text = szName;
+					Variables.gvaFaders[iIndex].lblGain.Text = sGain;
 
 
 				}
@@ -509,8 +503,8 @@ namespace PelsaRia
 			{
 				ProjectData.SetProjectError(ex);
 				string csErrMsg = "Error updating Faders Level";
-				string argcsErrLoc = "Button Error";
-				FileAccess.ErrorMessage(ref csErrMsg, ref argcsErrLoc);
+				string csErrLoc = "Button Error";
+				FileAccess.ErrorMessage(ref csErrMsg, ref csErrLoc);
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -543,8 +537,8 @@ namespace PelsaRia
 			{
 				ProjectData.SetProjectError(ex);
 				string csErrMsg = "Error sorting members";
-				string argcsErrLoc = "Button Error";
-				FileAccess.ErrorMessage(ref csErrMsg, ref argcsErrLoc);
+				string csErrLoc = "Button Error";
+				FileAccess.ErrorMessage(ref csErrMsg, ref csErrLoc);
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -570,7 +564,7 @@ namespace PelsaRia
 					btn.Location = btnLocation;
 					btn.Size = new Size(40, 40);
 
-					btn.BackColor = ToColor(Constants.gcOffColor);
+					btn.BackColor = Constants.gcOffColor;
 					btn.Visible = true;
 					PelsaRia.My.MyProject.Forms.frmMain.pnlKeyboard.Controls.Add(btn);
 
@@ -591,8 +585,8 @@ namespace PelsaRia
 			{
 				ProjectData.SetProjectError(ex);
 				string csErrMsg = "Error creating keys";
-				string argcsErrLoc = "Button Error";
-				FileAccess.ErrorMessage(ref csErrMsg, ref argcsErrLoc);
+				string csErrLoc = "Button Error";
+				FileAccess.ErrorMessage(ref csErrMsg, ref csErrLoc);
 				ProjectData.ClearProjectError();
 			}
 		}
