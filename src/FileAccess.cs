@@ -35,8 +35,7 @@ internal sealed class FileAccess
                     sTempArray[iLineCount] = Microsoft.VisualBasic.FileSystem.LineInput(iFileNbr);
                     iLineCount = (short)(iLineCount + 1);
                 }
-                var loopTo = (short)(iLineCount - 1);
-                for (iLoop1 = 0; iLoop1 <= loopTo; iLoop1++)
+                for (iLoop1 = 0; iLoop1 <= iLineCount - 1; iLoop1++)
                 {
                     if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Microsoft.VisualBasic.Strings.Left(sTempArray[iLoop1], 14), "Switcher Count", false) == 0)
                     {
@@ -324,8 +323,8 @@ internal sealed class FileAccess
             {
                 Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
                 sLogString = "Error Reading Configuration File";
-                string argsMessage = "Load Error";
-                FileAccess.ErrorMessage(ref sLogString, ref argsMessage);
+                string sMessage = "Load Error";
+                FileAccess.ErrorMessage(ref sLogString, ref sMessage);
                 Microsoft.VisualBasic.FileSystem.FileClose(iFileNbr);
                 Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
             }
@@ -443,8 +442,7 @@ internal sealed class FileAccess
                 sTempString = " ";
                 Microsoft.VisualBasic.FileSystem.PrintLine(iFileNbr, sTempString);
                 // SWITCHERS
-                var loopTo = (short)(Variables.gviSwitcherCount - 1);
-                for (iLoop1 = 0; iLoop1 <= loopTo; iLoop1++)
+                for (iLoop1 = 0; iLoop1 <= Variables.gviSwitcherCount - 1; iLoop1++)
                 {
                     sTempString = "SWITCHER[" + Microsoft.VisualBasic.Strings.Format(iLoop1 + 1, "00") + "]";
                     Microsoft.VisualBasic.FileSystem.PrintLine(iFileNbr, sTempString);
@@ -492,8 +490,8 @@ internal sealed class FileAccess
             {
                 Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
                 sLogString = "Error Writing Configuration File";
-                string argsMessage = "Load Error";
-                FileAccess.ErrorMessage(ref sLogString, ref argsMessage);
+                string sMessage = "Load Error";
+                FileAccess.ErrorMessage(ref sLogString, ref sMessage);
                 Microsoft.VisualBasic.FileSystem.FileClose(iFileNbr);
                 Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
             }
@@ -571,8 +569,8 @@ internal sealed class FileAccess
             {
                 Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
                 string sLocation = "Error creating logfile";
-                string argsMessage3 = "Log File Error";
-                FileAccess.ErrorMessage(ref sLocation, ref argsMessage3);
+                string sMessage = "Log File Error";
+                FileAccess.ErrorMessage(ref sLocation, ref sMessage);
                 Microsoft.VisualBasic.FileSystem.FileClose(iFileNbr);
                 Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
             }
@@ -624,8 +622,8 @@ internal sealed class FileAccess
             {
                 Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
                 string sLocation = "Error creating logfile";
-                string argsMessage3 = "Log File Error";
-                FileAccess.ErrorMessage(ref sLocation, ref argsMessage3);
+                string sMessage = "Log File Error";
+                FileAccess.ErrorMessage(ref sLocation, ref sMessage);
                 Microsoft.VisualBasic.FileSystem.FileClose(iFileNbr);
                 Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
             }
@@ -664,8 +662,7 @@ internal sealed class FileAccess
 
                 // Format Entry
                 sTempString = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(Microsoft.VisualBasic.DateAndTime.Now);
-                iFileNbr = (short)Microsoft.VisualBasic.Strings.Len(sTempString);
-                sTempString += Microsoft.VisualBasic.Strings.Space(25 - iFileNbr);
+                sTempString += Microsoft.VisualBasic.Strings.Space(25 - Microsoft.VisualBasic.Strings.Len(sTempString));
                 sTempString += sLogString;
 
                 // Requires *** Imports Microsoft.VisualBasic ***
@@ -712,8 +709,8 @@ internal sealed class FileAccess
             {
                 Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
                 string sLocation = "Error logging activity";
-                string argsMessage = "Log File Error";
-                FileAccess.ErrorMessage(ref sLocation, ref argsMessage);
+                string sMessage = "Log File Error";
+                FileAccess.ErrorMessage(ref sLocation, ref sMessage);
                 Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
             }
     }
@@ -724,16 +721,15 @@ internal sealed class FileAccess
             bool WriteStringRet = default;
             Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
 
-            string strFileNo;
+            short iFileNbr;
 
             try
             {
-                strFileNo = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(Microsoft.VisualBasic.FileSystem.FreeFile());
-                strFileNo = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(Microsoft.VisualBasic.FileSystem.FreeFile());
-                Microsoft.VisualBasic.FileSystem.FileOpen(Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(strFileNo), sFile, Microsoft.VisualBasic.OpenMode.Append, Microsoft.VisualBasic.OpenAccess.Default,
+                iFileNbr = (short)Microsoft.VisualBasic.FileSystem.FreeFile();
+                Microsoft.VisualBasic.FileSystem.FileOpen(iFileNbr, sFile, Microsoft.VisualBasic.OpenMode.Append, Microsoft.VisualBasic.OpenAccess.Default,
                     Microsoft.VisualBasic.OpenShare.Default, -1);
-                Microsoft.VisualBasic.FileSystem.PrintLine(Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(strFileNo), sTempString);
-                Microsoft.VisualBasic.FileSystem.FileClose(Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(strFileNo));
+                Microsoft.VisualBasic.FileSystem.PrintLine(iFileNbr, sTempString);
+                Microsoft.VisualBasic.FileSystem.FileClose(iFileNbr);
                 WriteStringRet = true;
             }
 
@@ -741,9 +737,9 @@ internal sealed class FileAccess
             {
                 Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
                 WriteStringRet = false;
-                string argsLocation = "Retry";
-                string argsMessage = "Message Log Error";
-                FileAccess.ErrorMessage(ref argsLocation, ref argsMessage);
+                string sLocation = "Retry";
+                string sMessage = "Message Log Error";
+                FileAccess.ErrorMessage(ref sLocation, ref sMessage);
                 Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
             }
 
