@@ -8,9 +8,9 @@ namespace PelsaRia
     [Microsoft.VisualBasic.CompilerServices.StandardModule]
     internal sealed class Settings
     {
-        private static object[] aOptionLabels = new object[17];
+        private static string[] aOptionLabels = new string[17];
 
-        // ' --------------------------- Followign are routines relating to Program Options Tag -------------------------------
+        // ' --------------------------- Following are routines relating to Program Options Tag -------------------------------
 
 
         public static void InitOptionLabels()
@@ -70,7 +70,7 @@ namespace PelsaRia
                     grBox.Enabled = true;
                     grBox.Visible = true;
                     grBox.Size = new Size(800, 45);
-                    var Loc = new Point(((System.Int16)System.Convert.ToInt16(i > 8 ? 1000 : 25)), (25 + i * 60));
+                    var Loc = new Point(i > 8 ? 1000 : 25, 25 + i * 60);
                           // the new 25 is the correct location for second column
                     if (i > 8)
                         Loc.Y = (25 + (i - 9) * 60);
@@ -81,7 +81,7 @@ namespace PelsaRia
                     // Create Label object within group box - - Text
                     var lblLabel = new Label();
                     lblLabel.Name = "lblLabel";         
-                    lblLabel.Text = Conversions.ToString(aOptionLabels[i]);
+                    lblLabel.Text = aOptionLabels[i];
 
                     var fontFamily = lblLabel.Font.FontFamily;
                     lblLabel.Font = new Font(fontFamily, 20);
@@ -128,15 +128,15 @@ namespace PelsaRia
 
                     Variables.gvaOptions[i].aRadioButton.rbNoOpt = rbNoOption;
 
-                    i = (short)unchecked(i + 1);
+                    i = unchecked(i + 1);
                 }
                 while (i <= 16);
 
                 UpdateProgramOptions();
             }
-            catch (Exception ex2)
+            catch (Exception ex)
             {
-                Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex2);
+                Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
                 string ErrMsg = "Error creating program options";
                 string ErrTitle = "Options Error";
                 FileAccess.ErrorMessage(ref ErrMsg, ref ErrTitle);
@@ -232,7 +232,7 @@ namespace PelsaRia
             }
         }
 
-        // ' --------------------------- Followign are routines relating to Gain Settings Tag -------------------------------
+        // ' --------------------------- Following are routines relating to Gain Settings Tag -------------------------------
 
         public static void CreateGainControls()
         {
@@ -252,7 +252,7 @@ namespace PelsaRia
                     lblLabel.Enabled = true;
                     lblLabel.Visible = true;
                     lblLabel.Size = new Size(100, 17);
-                    var Loc = new Point(((System.Int16)System.Convert.ToInt16(70 + i * 200)), (600));
+                    var Loc = new Point(70 + i * 200, 600);
                     lblLabel.Location = Loc;
 
                     PelsaRia.My.MyProject.Forms.frmMain.pnlSettings.Controls.Add(lblLabel);
@@ -267,7 +267,7 @@ namespace PelsaRia
                     cbGain.Visible = true;
                     cbGain.AutoSize = false;
                     cbGain.Size = new Size(100, 21);
-                    Loc = new Point(((System.Int16)System.Convert.ToInt16(70 + i * 200)), (630));
+                    Loc = new Point(70 + i * 200, 630);
                     cbGain.Location = Loc;
                     cbGain.Visible = true;
                     PelsaRia.My.MyProject.Forms.frmMain.pnlSettings.Controls.Add(cbGain);
@@ -280,7 +280,7 @@ namespace PelsaRia
                     {
                         string strItem = System.Convert.ToString(j) + "dB";
                         cbGain.Items.Add(strItem);
-                        j = (short)unchecked(j + -1);
+                        j = (short)unchecked(j - 1);
                     }
                     while (j >= -60);
                     cbGain.SelectedIndex = 20;
