@@ -11,17 +11,13 @@ namespace PelsaRia
             try
             {
                 Variables.gvlTXCount = 0;
-                byte bValue = 231;
-                ByteManipulation.txLoadByte(bValue);
+                ByteManipulation.txLoadByte(231);
                 ByteManipulation.txLoadShort(16383);
                 ByteManipulation.txLoadShort(16383);
-                short iValue = 0;
-                ByteManipulation.txLoadShort(iValue);
-                iValue = 1;
-                ByteManipulation.txLoadShort(iValue);
+                ByteManipulation.txLoadShort(0);
+                ByteManipulation.txLoadShort(1);
                 ByteManipulation.txLoadShort(iType);
-                iValue = 0;
-                ByteManipulation.txLoadShort(iValue);
+                ByteManipulation.txLoadShort(0);
                 ByteManipulation.txLoadShort(iCount);
                 if (iCount > 0)
                 {
@@ -29,10 +25,9 @@ namespace PelsaRia
                 }
                 int lLength = checked(Variables.gvlTXCount + 6);
                 ByteManipulation.txLoadInteger(lLength);
-                iValue = checked((short)ByteManipulation.GetByteCheckSum(Variables.gvbTXBuffer, Variables.gvlTXCount, 0));
-                ByteManipulation.txLoadShort(iValue);
-                bValue = 255;
-                ByteManipulation.txLoadByte(bValue);
+                short iCheckSum = checked((short)ByteManipulation.GetByteCheckSum(Variables.gvbTXBuffer, Variables.gvlTXCount, 0));
+                ByteManipulation.txLoadShort(iCheckSum);
+                ByteManipulation.txLoadByte(255);
                 TCPCommunications.SendtoSingleIP(Variables.gvbTXBuffer, iIndex);
                 Variables.gvaSwitcherInfo[iIndex].aOpenInfoRequests.AddRequest(iType);
                 Variables.gvaSwitcherInfo[iIndex].aOpenInfoRequests.iWait = 100;
@@ -52,8 +47,7 @@ namespace PelsaRia
             try
             {
                 Variables.gvlTXCount = 0;
-                byte bValue = 253;
-                ByteManipulation.txLoadByte(bValue);
+                ByteManipulation.txLoadByte(253);
                 ByteManipulation.txLoadShort(Variables.gvaSwitcherInfo[iIndex].iSystemID);
                 ByteManipulation.txLoadShort(16383);
                 ByteManipulation.txLoadShort(0);
@@ -64,8 +58,7 @@ namespace PelsaRia
                 ByteManipulation.txLoadInteger(lLength);
                 short iCheckSum = checked((short)ByteManipulation.GetByteCheckSum(Variables.gvbTXBuffer, Variables.gvlTXCount, 0));
                 ByteManipulation.txLoadShort(iCheckSum);
-                bValue = 255;
-                ByteManipulation.txLoadByte(bValue);
+                ByteManipulation.txLoadByte(255);
                 TCPCommunications.SendtoSingleIP(Variables.gvbTXBuffer, iIndex);
             }
             catch (Exception ex)
@@ -107,8 +100,7 @@ namespace PelsaRia
                 }
                 iCommand = 36;
                 Variables.gvlTXCount = 0;
-                byte bValue = 254;
-                ByteManipulation.txLoadByte(bValue);
+                ByteManipulation.txLoadByte(254);
                 ByteManipulation.txLoadShort(system);
                 ByteManipulation.txLoadShort(16383);
                 ByteManipulation.txLoadShort(0);
@@ -116,12 +108,11 @@ namespace PelsaRia
                 ByteManipulation.txLoadShort(iCommand);
                 ByteManipulation.txLoadFullInteger(channel.FullNumber, true);
                 ByteManipulation.txLoadFullInteger(Variables.gvaSwitcherInfo[iSwitcher].LocalProgramBus, true);
-                uint lInitial = checked((uint)(Variables.gvlTXCount + 6));
-                ByteManipulation.txLoadInteger(checked((int)lInitial));
-                iCount = checked((short)ByteManipulation.GetByteCheckSum(Variables.gvbTXBuffer, Variables.gvlTXCount, 0));
-                ByteManipulation.txLoadShort(iCount);
-                bValue = 255;
-                ByteManipulation.txLoadByte(bValue);
+                int lLength = checked(Variables.gvlTXCount + 6);
+                ByteManipulation.txLoadInteger(lLength);
+                short iCheckSum = checked((short)ByteManipulation.GetByteCheckSum(Variables.gvbTXBuffer, Variables.gvlTXCount, 0));
+                ByteManipulation.txLoadShort(iCheckSum);
+                ByteManipulation.txLoadByte(255);
                 TCPCommunications.SendtoSingleIP(Variables.gvbTXBuffer, iSwitcher);
             }
             catch (Exception ex)
@@ -163,8 +154,7 @@ namespace PelsaRia
                 }
                 iCommand = 64;
                 Variables.gvlTXCount = 0;
-                byte bValue = 227;
-                ByteManipulation.txLoadByte(bValue);
+                ByteManipulation.txLoadByte(227);
                 ByteManipulation.txLoadShort(system);
                 ByteManipulation.txLoadShort(16383);
                 ByteManipulation.txLoadShort(0);
@@ -173,12 +163,11 @@ namespace PelsaRia
                 ByteManipulation.txLoadShort(iStage);
                 ByteManipulation.txLoadShort(iGain);
                 ByteManipulation.txLoadFullInteger(lChannel, true);
-                uint lInitial = checked((uint)(Variables.gvlTXCount + 6));
-                ByteManipulation.txLoadInteger(checked((int)lInitial));
-                iCount = checked((short)ByteManipulation.GetByteCheckSum(Variables.gvbTXBuffer, Variables.gvlTXCount, 0));
-                ByteManipulation.txLoadShort(iCount);
-                bValue = 255;
-                ByteManipulation.txLoadByte(bValue);
+                int lLength = checked(Variables.gvlTXCount + 6);
+                ByteManipulation.txLoadInteger(lLength);
+                short iCheckSum = checked((short)ByteManipulation.GetByteCheckSum(Variables.gvbTXBuffer, Variables.gvlTXCount, 0));
+                ByteManipulation.txLoadShort(iCheckSum);
+                ByteManipulation.txLoadByte(255);
                 TCPCommunications.SendtoSingleIP(Variables.gvbTXBuffer, iSwitcher);
             }
             catch (Exception ex)
