@@ -773,7 +773,7 @@ namespace PelsaRia {
 		}
 
 		public static void ProcessGPIO(short iIndex) {
-			short it;
+			short iChannel;
 			short i;
 			short iType;
 			short iLen;
@@ -894,11 +894,11 @@ namespace PelsaRia {
 					if (iCommandID <= 12) {
 						aChannel.FullNumber = lInput[i];
 						// channel # offset
-						it = (short)aChannel.ChannelBaseIndex;
+						iChannel = (short)aChannel.ChannelBaseIndex;
 						iType = aChannel.Type;
 						switch (iType) {
 							case 10:
-								Variables.gvaSwitcherInfo[iIndex].iTriggerState[it] = iTemp[i];
+								Variables.gvaSwitcherInfo[iIndex].iTriggerState[iChannel] = iTemp[i];
 								// GPIO channel #, State
 								Sessions.UpdateButtonbyTrigger(aChannel, iTemp[i]);
 								break;
@@ -1277,7 +1277,7 @@ namespace PelsaRia {
 		}
 
 		public static void ProcessGains(short iIndex) {
-			uint n = 0, lSlave, lPrimary;
+			uint lChannel = 0, lSlave, lPrimary;
 			int lLen, lValue, iFlags;
 			byte[] byMessage;
 			short iLen;
@@ -1353,7 +1353,7 @@ namespace PelsaRia {
 						ai += 2;
 						lValue = checked((int)ByteManipulation.rxReadInteger(byMessage, ai, true));
 						ai += 5;
-						if ((iFlags & 1) == 1) lPrimary = (uint)lValue; else n = (uint)lValue;
+						if ((iFlags & 1) == 1) lPrimary = (uint)lValue; else lChannel = (uint)lValue;
 						if ((iFlags & 2) == 2) {
 							lSlave = ByteManipulation.rxReadInteger(byMessage, ai, true);
 							ai += 5;
@@ -1363,11 +1363,11 @@ namespace PelsaRia {
 							ai += 2;
 						}
 
-						aChannel.FullNumber = n;
+						aChannel.FullNumber = lChannel;
 						lValue = (int)aChannel.ChannelBaseIndex;
 						if (iVariable == 1) {
 							Variables.gvaSwitcherInfo[iIndex].iInGains[lValue] = iGain;
-							Sessions.UpdateFaderLevel(n, 1, iGain);
+							Sessions.UpdateFaderLevel(lChannel, 1, iGain);
 						} else if (iVariable == 2) Variables.gvaSwitcherInfo[iIndex].iOutGains[lValue] = iGain; else if (iVariable == 15) Variables.gvaSwitcherInfo[iIndex].iDSPOutputGain[lValue] = iGain;
 					}
 				}

@@ -36,10 +36,10 @@ namespace PelsaRia.My
                 {
                     object obj = MySettings.addedHandlerLockObject;
                     ObjectFlowControl.CheckForSyncLockOnValueType(obj);
-                    bool flag = false;
+                    bool lockTaken = false;
                     try
                     {
-                        Monitor.Enter(obj, ref flag);
+                        Monitor.Enter(obj, ref lockTaken);
                         if (!MySettings.addedHandler)
                         {
                             MyProject.Application.Shutdown += new global::Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler(MySettings.AutoSaveSettings);
@@ -48,7 +48,7 @@ namespace PelsaRia.My
                     }
                     finally
                     {
-                        if (flag)
+                        if (lockTaken)
                         {
                             Monitor.Exit(obj);
                         }
