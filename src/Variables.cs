@@ -747,9 +747,7 @@ internal static class Variables
             set
             {
                 m_FullNumber = m_FullNumber & 0xFF00FFFFu;
-                int s = value;
-                s <<= 16;
-                m_FullNumber += (uint)s;
+                m_FullNumber += (uint)(value << 16);
                 m_System = value;
             }
         }
@@ -760,9 +758,7 @@ internal static class Variables
             set
             {
                 m_FullNumber = m_FullNumber & 0x00FFFFFFu;
-                uint s = value;
-                s <<= 24;
-                m_FullNumber += s;
+                m_FullNumber += (uint)value << 24;
                 m_Type = value;
             }
         }
@@ -788,25 +784,25 @@ internal static class Variables
 
         public ushort GetChannelOffset()
         {
-            short sOffset = 0;
+            short iOffset = 0;
             switch (m_Type)
             {
-                case 0: sOffset = 0; break;
-                case 1: sOffset = 224; break;
-                case 2: sOffset = 316; break;
-                case 3: sOffset = 380; break;
+                case 0: iOffset = 0; break;
+                case 1: iOffset = 224; break;
+                case 2: iOffset = 316; break;
+                case 3: iOffset = 380; break;
 
-                case 4: sOffset = 0; break;
-                case 5: sOffset = 224; break;
-                case 6: sOffset = 316; break;
-                case 7: sOffset = 380; break;
+                case 4: iOffset = 0; break;
+                case 5: iOffset = 224; break;
+                case 6: iOffset = 316; break;
+                case 7: iOffset = 380; break;
 
-                case 8: sOffset = 0; break;
-                case 9: sOffset = 0; break;
+                case 8: iOffset = 0; break;
+                case 9: iOffset = 0; break;
 
-                case 20: sOffset = 0; break;
-                case 25: sOffset = 0; break;
-                case 30: sOffset = 16383; break;
+                case 20: iOffset = 0; break;
+                case 25: iOffset = 0; break;
+                case 30: iOffset = 16383; break;
 
                 // No-op cases (10..19)
                 case 10:
@@ -821,7 +817,7 @@ internal static class Variables
                 case 19:
                     break;
             }
-            return (ushort)sOffset;
+            return (ushort)iOffset;
         }
     }
 
